@@ -91,7 +91,7 @@ namespace BridaFen.Enterprise.Downloader.UI.Panels
                             case 0xFF:
                                 // Both 4 and 0xFF mean off; any byte not listed also leaves the
                                 // result at 0.
-                                result = (byte)0;
+                                result = 0;
                                 break;
                         }
                         break;
